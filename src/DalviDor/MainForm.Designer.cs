@@ -130,6 +130,6 @@ namespace DalviDor
         private System.Windows.Forms.ColumnHeader qualifierColumnHeader;
         private System.Windows.Forms.ImageList imageListForCodeCompletion;
         internal System.Windows.Forms.TextBox answersTextBox;
-        private RelevanceService relevanceService;
+        internal RelevanceService relevanceService;
     }
 }

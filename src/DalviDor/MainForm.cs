@@ -11,6 +11,7 @@ namespace DalviDor
     public partial class MainForm : Form
     {
         private readonly BESHelp relevanceHelp = new BESHelp();
+        private object evaluation;
 
         public MainForm()
         {
@@ -40,12 +41,18 @@ namespace DalviDor
         private void evaluateButton_Click(object sender, EventArgs e)
         {
             answersTextBox.Text = "";
-            relevanceService.GetRelevanceResultAsync(relevanceTextBox.Text, ConfigurationManager.AppSettings["UserName"], ConfigurationManager.AppSettings["Password"]);
+            // Each call has its own state, so a new one can start while an answer is still on its
+            // way; only the newest call's answers are shown.
+            evaluation = new object();
+            relevanceService.GetRelevanceResultAsync(relevanceTextBox.Text, ConfigurationManager.AppSettings["UserName"], ConfigurationManager.AppSettings["Password"], evaluation);
         }
 
         private void relevanceService_GetRelevanceResultCompleted(object sender, GetRelevanceResultCompletedEventArgs e)
         {
-            answersTextBox.Text = e.Error != null ? e.Error.Message : string.Join(Environment.NewLine, e.Result);
+            if (e.UserState == evaluation)
+            {
+                answersTextBox.Text = e.Error != null ? e.Error.Message : string.Join(Environment.NewLine, e.Result);
+            }
         }
     }
 }
